@@ -101,10 +101,10 @@ namespace SELDAVIK
             {
                 // ocitani danas
                 if (stanje == 0)
-                    vp = AktivneDeklaracije.klasifPoVrem.OcitaneDeklaracijePoArtiklu;
+                    vp = AktivneDeklaracije.klasifPoVrem.OcitaneDeklaracijePoArtikluDanasnjiDan;
                 // trenutno ocitani
                 else if (stanje == 1)
-                    vp = AktivneDeklaracije.klasifPoVrem.OcitaneDeklaracijePoArtikluDanasnjiDan;
+                    vp = AktivneDeklaracije.klasifPoVrem.OcitaneDeklaracijePoArtiklu;
                 // setting za parametre stampe labela
                 if (stpIdx == 0)
                     stp = AktivneDeklaracije.klasifPoStanjuStp.OdstampaneDeklaracije;

@@ -1,0 +1,9 @@
+namespace MSWData
+{
+    /// <summary>
+    /// deklaracije ocitane pri prijemu robe.
+    /// </summary>
+    public class AktivneDeklaracijePrijema : AktivneDeklaracije
+    {
+    }
+}
