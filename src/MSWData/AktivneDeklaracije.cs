@@ -41,8 +41,8 @@ namespace MSWData
         public List<DeklaracijaData> getSveDeklaracijePoArtiklima()
         {
             XDocument doc = XDocument.Load(this.putanja);
-            return doc.Root.Elements("deklaracija").Select(d => deklaracija(d, doc.Root.Elements("ocitavanje")
-                .Count(o => (string)o.Attribute("artID") == (string)d.Attribute("artID") && !(bool)o.Attribute("odstampana")))).ToList();
+            var neodstampana = doc.Root.Elements("ocitavanje").Where(o => !(bool)o.Attribute("odstampana")).ToLookup(o => (string)o.Attribute("artID"));
+            return doc.Root.Elements("deklaracija").Select(d => deklaracija(d, neodstampana[(string)d.Attribute("artID")].Count())).ToList();
         }
 
         /// <summary>
