@@ -275,14 +275,14 @@ namespace SELDAVIK
                     try
                     {
                         ds.Print(dk, "EDeklaracija" + i++, Preferences.labelPrinter);
+                        // The count is reset only once Print went through, so pressing print again
+                        // repeats the rows that failed and not the ones already printed.
+                        dk.brojKopija = 0;
                     }
                     catch (Exception ex)
                     {
                         MessageBox.Show("Došlo je do problema prilikom pripreme za štampu iz liste. Kataloški broj artikla je: " + dk.artikal + ", barkod je " + dk.barkodstr + " \n\r" + ex.Message, "Problem prilikom štampe.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
-                    // The count is reset after the attempt whether or not Print threw, so pressing
-                    // print again will not repeat rows that already went through.
-                    dk.brojKopija = 0;
                     ds.Dispose();
                 }
             }
