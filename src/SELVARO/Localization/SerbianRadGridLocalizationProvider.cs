@@ -265,8 +265,8 @@ namespace SELVARO.Localization
                     return "is less than or equal to [Value1]";
                 case "is between [Value1] and [Value2]":
                     return "is between [Value1] and [Value2]";
-                case "is not between [Value1] and [Value1]":
-                    return "is not between [Value1] and [Value1]";
+                case "is not between [Value1] and [Value2]":
+                    return "is not between [Value1] and [Value2]";
                 case "ColumnChooserFormCaption":
                     return "Odabir kolona";
                 case "ColumnChooserFormMessage":
