@@ -95,7 +95,7 @@ namespace SELDAVIK
 
             AktivneDeklaracije.klasifPoVrem     vp   = AktivneDeklaracije.klasifPoVrem.SveOcitaneDeklaracijePoArtiklu;
             AktivneDeklaracije.klasifPoStanjuStp stp = AktivneDeklaracije.klasifPoStanjuStp.SveDeklaracije;
-            if (stanje == 3)
+            if (allData)
                 loadListaData(allData, vp, stp);
             else
             {
